@@ -1386,5 +1386,90 @@ namespace SK0304
                 }
             }
         }
+
+        /// <summary>
+        /// Confirms the voucher number: digits are zero-filled on the left to MaxLength, a blank
+        /// box stays blank (no condition), anything else stays as typed.
+        /// </summary>
+        private void txt伝票番号From_LostFocus(object sender, EventArgs e)
+        {
+            string text = this.txt伝票番号From.Text.Trim();
+            if (text.Length == 0)
+            {
+                this.txt伝票番号From.Text = text;
+            }
+            else if (global::System.Text.RegularExpressions.Regex.IsMatch(text, "^[0-9]+$"))
+            {
+                this.txt伝票番号From.Text = text.PadLeft(this.txt伝票番号From.MaxLength, '0');
+            }
+        }
+
+        /// <summary>
+        /// Enter confirms the entry the same way as leaving the box.
+        /// </summary>
+        private void txt伝票番号From_KeyDown(object sender, global::System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyCode == global::System.Windows.Forms.Keys.Enter)
+            {
+                this.txt伝票番号From_LostFocus(sender, EventArgs.Empty);
+            }
+        }
+
+        private void lbl特売_MouseClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            this.SetSwitch(this.lbl特売, !this.IsSwitchOn(this.lbl特売));
+        }
+
+        private void lbl移動先店舗_MouseClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            this.SetSwitch(this.lbl移動先店舗, !this.IsSwitchOn(this.lbl移動先店舗));
+        }
+
+        private void lbl年月_MouseClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            this.SelectDate(this.lbl年月);
+        }
+
+        private void lbl伝票日付_MouseClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            this.SelectDate(this.lbl伝票日付);
+        }
+
+        private void lbl入荷日付_MouseClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            this.SelectDate(this.lbl入荷日付);
+        }
+
+        /// <summary>
+        /// The three date labels form one set: the chosen one is on, the other two off.
+        /// </summary>
+        private void SelectDate(global::System.Windows.Forms.Label selected)
+        {
+            this.SetSwitch(this.lbl年月, this.lbl年月 == selected);
+            this.SetSwitch(this.lbl伝票日付, this.lbl伝票日付 == selected);
+            this.SetSwitch(this.lbl入荷日付, this.lbl入荷日付 == selected);
+        }
+
+        /// <summary>
+        /// A switch label's colour is its state: highlighted when on, the form's colours when off.
+        /// </summary>
+        private bool IsSwitchOn(global::System.Windows.Forms.Label label)
+        {
+            return label.BackColor == global::System.Drawing.SystemColors.Highlight;
+        }
+
+        private void SetSwitch(global::System.Windows.Forms.Label label, bool on)
+        {
+            if (on)
+            {
+                label.BackColor = global::System.Drawing.SystemColors.Highlight;
+                label.ForeColor = global::System.Drawing.SystemColors.HighlightText;
+            }
+            else
+            {
+                label.ResetBackColor();
+                label.ResetForeColor();
+            }
+        }
     }
 }
